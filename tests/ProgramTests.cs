@@ -7,7 +7,7 @@ namespace CS_Console.Tests
 {
     public class ProgramTests
     {
-        // Runs the built program as it is started from a terminal, with the given lines as its input.
+        // Runs the built program (dotnet CS_Console.dll) with the given lines as its redirected input.
         private static string Run(string input)
         {
             var start = new ProcessStartInfo("dotnet", Path.Combine(System.AppContext.BaseDirectory, "CS_Console.dll"))
