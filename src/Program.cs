@@ -108,7 +108,7 @@ namespace CS_Console
             {
                 Console.WriteLine("Помилка: дiлення на нуль");
             }
-            catch (FormatException)
+            catch (Exception e) when (e is FormatException || e is OverflowException)
             {
                 Console.WriteLine("Помилка: при введенi цифр");
             }
