@@ -10,8 +10,9 @@ namespace CS_Console.Tests
         // Runs the built program (dotnet CS_Console.dll) with the given lines as its redirected input.
         private static string Run(string input)
         {
-            var start = new ProcessStartInfo("dotnet", Path.Combine(System.AppContext.BaseDirectory, "CS_Console.dll"))
+            var start = new ProcessStartInfo("dotnet")
             {
+                ArgumentList = { Path.Combine(System.AppContext.BaseDirectory, "CS_Console.dll") },
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
