@@ -82,7 +82,7 @@ namespace CS_Console
             for (int j = 0; j < 5; j++)
                 for (int k = 0; k < 5; k++)
                 {
-                    int space = arr2d[j, k];
+                    int element = arr2d[j, k];
                 }
             for (int j = -10; j <= 10; j++)
             {
